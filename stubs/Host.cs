@@ -11,9 +11,9 @@ class Host
     {
         var generator = new Generator { output = new Text(), amount = int.Parse(args[0]), adjectives = Items(args[1]), nouns = Items(args[2]), endings = Items(args[3]), outputs = new List<string>() };
         typeof(Generator).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(generator, null);
-        Console.WriteLine(generator.output.text);
         while (Application.isPlaying)
         {
+            Console.WriteLine(generator.output.text);
             string line = Console.ReadLine();
             if (line == null || line == "q")
             {
@@ -22,7 +22,6 @@ class Host
             else
             {
                 generator.Generate();
-                Console.WriteLine(generator.output.text);
             }
         }
     }
